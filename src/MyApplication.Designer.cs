@@ -1,0 +1,16 @@
+namespace PopulationFilter.My {
+
+    using Microsoft.VisualBasic;
+    using Microsoft.VisualBasic.CompilerServices;
+
+    [
+        global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never),
+        global::System.CodeDom.Compiler.GeneratedCodeAttribute("MyTemplate", "8.0.0.0")
+    ]
+    internal class MyApplication : global::Microsoft.VisualBasic.ApplicationServices.ApplicationBase {
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        public MyApplication() {
+        }
+    }
+}
